@@ -12,8 +12,7 @@ public class play : MonoBehaviour
 
     public virtual void Update()
     {
-        // -1 is SleepTimeout.NeverSleep, keeping the screen awake.
-        Screen.sleepTimeout = -1;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
     }
 
     public virtual void OnMouseEnter()

@@ -23,6 +23,7 @@ namespace UnityEngine
     public class AudioSource : Component { public void PlayOneShot(AudioClip clip) => Debug.Log("PlayOneShot " + clip); }
     public class Material { public Color color { set => Debug.Log("color " + value); } }
     public class Renderer : Component { public Material material = new Material(); }
+    public static class SleepTimeout { public const int NeverSleep = -1; }
     public static class Screen { public static int sleepTimeout { set => Debug.Log("sleepTimeout " + value); } }
     public static class Application
     {
